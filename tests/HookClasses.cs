@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Web;
 using System.Web.SessionState;
-using ScreenEventHandlers;
 
 namespace ScreenEventHandlers.Tests
 {
