@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
