@@ -1386,10 +1386,10 @@ namespace ScreenEventHandlers
         // This needs a current HTTP request with session state. Outside a request,
         // HttpContext.Current is null and the catch below absorbs the failure.
         ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-        IMessage IMessage = ISManager.GetMessageObject();
+        IMessage IMsg = ISManager.GetMessageObject();
         // string.Empty is passed as the fourth argument, so no extra detail accompanies the
         // message.
-        IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+        IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
       }
       catch (Exception)
       {
