@@ -23,9 +23,8 @@ namespace ScreenEventHandlers
         {
             try
             {
-                IControl currControl = null;
                 // Returns null for every control ID. Callers must accept a null control.
-                return currControl;
+                return null;
             }
             catch(Exception exc)
             {
@@ -41,10 +40,9 @@ namespace ScreenEventHandlers
         {
             try
             {
-                string sDataItemValue = "";
                 // Returns an empty string for every data item, whatever the link, name or
                 // instance.
-                return sDataItemValue;
+                return "";
             }
             catch(Exception exc)
             {
@@ -79,8 +77,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                IGlobalVariable currVariable = null;
-                return currVariable;
+                return null;
             }
             catch (Exception exc)
             {
@@ -110,8 +107,7 @@ namespace ScreenEventHandlers
             {
                 // Reports exactly one instance for every link and data item. A caller that loops
                 // over instances will run its loop body once.
-                long nDataItemInstances = 1;
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception exc)
             {
@@ -411,8 +407,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                IControl currControl = null;
-                return currControl;
+                return null;
             }
             catch(Exception exc)
             {
@@ -424,8 +419,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                IControl currControl = null;
-                return currControl;
+                return null;
             }
             catch(Exception exc)
             {
@@ -437,8 +431,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                IControl currControl = null;
-                return currControl;
+                return null;
             }
             catch(Exception exc)
             {
@@ -455,8 +448,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch(Exception exc)
             {
@@ -468,8 +460,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch(Exception exc)
             {
@@ -481,8 +472,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch(Exception exc)
             {
@@ -497,8 +487,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                long nDataItemInstances = 1;
-                return nDataItemInstances;
+                return 1;
             }
             catch(Exception exc)
             {
@@ -510,8 +499,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                long nDataItemInstances = 1;
-                return nDataItemInstances;
+                return 1;
             }
             catch(Exception exc)
             {
@@ -523,8 +511,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                long nDataItemInstances = 1;
-                return nDataItemInstances;
+                return 1;
             }
             catch(Exception exc)
             {
@@ -566,8 +553,7 @@ namespace ScreenEventHandlers
         {
             try
             {
-                IGlobalVariable currVariable = null;
-                return currVariable;
+                return null;
             }
             catch (Exception exc)
             {

@@ -23,8 +23,7 @@ using RESCTL = Ramco.VW.RT.Web.Controls;
           try
           {
               // A null control tells the caller this handler supplies no control for sControlID.
-              RESCTL.IControl IControlObj = null;
-              return IControlObj;
+              return null;
           }
           catch (Exception exx)
           {
@@ -93,8 +92,7 @@ using RESCTL = Ramco.VW.RT.Web.Controls;
 
           try
           {
-              RESCTL.IGlobalVariable IGlobalVariableObj = null;
-              return IGlobalVariableObj;
+              return null;
           }
           catch (Exception exx)
           {
@@ -264,8 +262,7 @@ using RESCTL = Ramco.VW.RT.Web.Controls;
           {
               // This hook returns a boxed true for every context name. GetContextValue_Start, _End
               // and _ErrHdlr instead return null. Callers of the two paths get different defaults.
-              Object oContextValue = true;
-              return oContextValue;
+              return true;
           }
           catch (Exception exx)
           {
@@ -484,8 +481,7 @@ using RESCTL = Ramco.VW.RT.Web.Controls;
       {
           try
           {
-              RESCTL.IControl IControlObj = null;
-              return IControlObj;
+              return null;
           }
           catch (Exception exx)
           {
@@ -499,8 +495,7 @@ using RESCTL = Ramco.VW.RT.Web.Controls;
           try
           {
              
-              RESCTL.IControl IControlObj = null; ;
-              return IControlObj;
+              return null;
           }
           catch (Exception exx)
           {
@@ -514,8 +509,7 @@ using RESCTL = Ramco.VW.RT.Web.Controls;
           try
           {
               
-              RESCTL.IControl IControlObj = null;
-              return IControlObj;
+              return null;
           }
           catch (Exception ex)
           {
@@ -648,8 +642,7 @@ using RESCTL = Ramco.VW.RT.Web.Controls;
       {
           try
           {
-              RESCTL.IGlobalVariable IGlobalVariableObj = null;
-              return IGlobalVariableObj;
+              return null;
           }
           catch (Exception exx)
           {
@@ -1215,14 +1208,11 @@ using RESCTL = Ramco.VW.RT.Web.Controls;
 
           try
           {
-              System.Web.HttpContext ochttp = null;
-              ochttp = System.Web.HttpContext.Current;
-
               // Reads the session manager from the session slot "SessionManager". The cast and the
               // calls below run only inside an ASP.NET request that has session state. Outside
               // one, HttpContext.Current is null, the lookup throws, and the empty catch drops the
               // message.
-              ILB.ISessionManager ISManager = (ILB.ISessionManager)ochttp.Session["SessionManager"];
+              ILB.ISessionManager ISManager = (ILB.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
               ILB.IMessage IMsg = ISManager.GetMessageObject();
 
               // The fourth argument is always empty and the fifth is always "5" for every message

@@ -1490,7 +1490,7 @@ public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
 		// "SessionManager". This only works inside a request that has session state, because
 		// HttpContext.Current is read directly.
 		ISessionManager objSessionManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-		IMessage objMessage = (IMessage)objSessionManager.GetMessageObject();
+		IMessage objMessage = objSessionManager.GetMessageObject();
 		// Each message is added with the given error number, the text of the caught exception and
 		// the method signature as its source, an empty fourth argument and the fixed level "5".
 		// Every handler in this class routes through this one call, so a change here changes every

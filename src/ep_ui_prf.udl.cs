@@ -209,8 +209,7 @@ namespace ScreenEventHandlers
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1102,8 +1101,7 @@ namespace ScreenEventHandlers
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -1116,8 +1114,7 @@ namespace ScreenEventHandlers
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -1130,8 +1127,7 @@ namespace ScreenEventHandlers
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception exx)
 			{
