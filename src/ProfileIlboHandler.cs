@@ -46,7 +46,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", exception.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -78,7 +78,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }), "ILBO0009", exception.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -95,7 +95,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }), "ILBO0006", exception.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -158,7 +158,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "ep_ui_prf : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", exception.Message);
+                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -175,7 +175,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0016", exception.Message);
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -187,7 +187,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0010", exception.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -199,7 +199,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }), "ILBO0017", exception.Message);
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -224,7 +224,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "ep_ui_prf : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" }), "ILBO0015", exception.Message);
+                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -482,7 +482,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -495,7 +495,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -508,7 +508,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -524,7 +524,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }), "ILBO0006", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -537,7 +537,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }), "ILBO0006", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -550,7 +550,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }), "ILBO0006", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -562,7 +562,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -574,7 +574,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -586,7 +586,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -624,7 +624,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }), "ILBO0009", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
         }
@@ -642,7 +642,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }), "ILBO0009", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
         }
@@ -656,7 +656,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }), "ILBO0009", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
         }
@@ -674,7 +674,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }), "ILBO0009", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
         }
@@ -688,7 +688,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }), "ILBO0009", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
         }
@@ -706,7 +706,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }), "ILBO0009", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
         }
@@ -718,7 +718,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0010", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -734,7 +734,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0010", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -746,7 +746,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0010", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -758,7 +758,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0010", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -964,7 +964,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" }), "ILBO0015", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -976,7 +976,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" }), "ILBO0015", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -988,7 +988,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new object[] { "cwovwcwoschinq : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" }), "ILBO0015", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -1000,7 +1000,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0016", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -1012,7 +1012,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0016", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -1024,7 +1024,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }), "ILBO0016", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -1040,7 +1040,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }), "ILBO0017", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -1052,7 +1052,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }), "ILBO0017", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -1064,7 +1064,7 @@ namespace ScreenEventHandlers
             }
             catch (Exception exception)
             {
-                this.FillMessageObject(string.Concat(new string[] { "cwovwcwoschinq : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }), "ILBO0017", exception.Message);
+                this.FillMessageObject("cwovwcwoschinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
