@@ -4,7 +4,7 @@ using System.Web;
 using System.Xml;
 using System.Xml.Xsl;
 using FoundationSystem;
-using SystemIO;
+using System.IO;
 using Mapper;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;

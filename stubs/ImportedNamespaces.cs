@@ -8,13 +8,6 @@ namespace FoundationSystem
     }
 }
 
-namespace SystemIO
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace Mapper
 {
     internal static class NamespaceMarker
