@@ -104,11 +104,9 @@ public void UpdateScreenData(string sTabName,XmlNode nodeScreenInfo)
 		
 	}catch(Exception ex)
 	{
-		string[] sArgument = new string[5];
 		// The whole outer XML of the tab node is copied into the message text, so the recorded
 		// source grows with the size of the node.
-		sArgument[0] = "ep_ui_prf : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0],"ILBO0010",ex.Message);
+		FillMessageObject("ep_ui_prf : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",ex.Message);
 		throw new Exception(ex.Message, ex);
 	}
 }
@@ -152,9 +150,7 @@ sTargetURL = "";
 	}
 	catch(Exception ex)
 	{
-		 String[] Argument=new string[7];
-		 Argument[0]  =  "ep_ui_prf : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")";
-		 FillMessageObject(Argument[0], "ILBO0009", ex.Message);
+		 FillMessageObject("ep_ui_prf : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 		 throw new Exception(ex.Message, ex);
 	}
 }
@@ -176,9 +172,7 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName)
 	}
 	catch(Exception ex)
 	{
-		string[] sArgument2 = new string[5];
-		sArgument2[0] = "ep_ui_prf : " + "GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\")";
-		FillMessageObject(sArgument2[0], "ILBO0006", ex.Message);
+		FillMessageObject("ep_ui_prf : " + "GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 		throw new Exception(ex.Message, ex);
 	}
 }
@@ -282,11 +276,9 @@ public void GetScreenData(string sTabName ,XmlNode nodeScreenInfo)
 	}
 	catch(Exception ex)
 	{
-		string[] sArgument = new string[5];
 		// The tab node's outer XML is embedded in the message text, so large nodes produce long
 		// message sources.
-		sArgument[0] = "ep_ui_prf : " + "GetScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0], "ILBO0016", ex.Message);
+		FillMessageObject("ep_ui_prf : " + "GetScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 		throw new Exception(ex.Message, ex);
 	}			
 }
@@ -308,13 +300,7 @@ public void GetTaskData(string sTabName ,string sTaskName, XmlNode nodeScreenInf
 	}
 	catch(Exception ex)
 	{
-		string[] sArgument = new string[7];
-		// The description is built in two pieces. The second piece supplies the node XML and the
-		// closing parenthesis, and both pieces are joined when the message is recorded.
-		sArgument[0] = "ep_ui_prf : " + "GetTaskData(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", "; 
-		sArgument[1]= " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-		// Both pieces must be concatenated in this order to form one complete signature.
-		FillMessageObject(sArgument[0] + sArgument[1], "ILBO0017", ex.Message);
+		FillMessageObject("ep_ui_prf : " + "GetTaskData(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", " + " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 		throw new Exception(ex.Message, ex);
 	}	
 }
@@ -707,9 +693,7 @@ public long GetDataItemInstances_Start(ref string sLinkID ,ref string sDataItemN
 	 }	
 	 catch(Exception ex)
 	 {
-		 string[] sArgument2 = new string[5];
- 		 sArgument2[0] = "cwovwcwosubwoinq : " + "GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\")";     		 
-		 FillMessageObject(sArgument2[0], "ILBO0006", ex.Message);
+		 FillMessageObject("cwovwcwosubwoinq : " + "GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 		 throw new Exception(ex.Message, ex);
 	 }	
 }
@@ -724,9 +708,7 @@ public long GetDataItemInstances_End(ref string sLinkID ,ref string sDataItemNam
 	 }	
 	 catch(Exception ex)
 	 {
-		 string[] sArgument2 = new string[5];
- 		 sArgument2[0] = "cwovwcwosubwoinq : " + "GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\")";     		 
-		 FillMessageObject(sArgument2[0], "ILBO0006", ex.Message);
+		 FillMessageObject("cwovwcwosubwoinq : " + "GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 		 throw new Exception(ex.Message, ex);
 	 }	
 }
@@ -741,9 +723,7 @@ public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataIte
 	 }	
 	 catch(Exception ex)
 	 {
-		 string[] sArgument2 = new string[5];
- 		 sArgument2[0] = "cwovwcwosubwoinq : " + "GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\")";     		 
-		 FillMessageObject(sArgument2[0], "ILBO0006", ex.Message);
+		 FillMessageObject("cwovwcwosubwoinq : " + "GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 		 throw new Exception(ex.Message, ex);
 	 }	
 }
@@ -825,9 +805,7 @@ public bool  PerformTask_Start( string sControlID , string sEventName , string s
 	}
 	catch(Exception ex)
 	{
-		 String[] Argument=new string[7];
- 		 Argument[0]  =  "cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")";                   
- 		 FillMessageObject(Argument [0] ,"ILBO0009" , ex.Message);
+ 		 FillMessageObject("cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")" ,"ILBO0009" , ex.Message);
 		 // Unlike most other hooks, the PerformTask stages do not rethrow. The failure is recorded
 		 // and false is returned, so the caller sees an unsuccessful step instead of an exception.
 		 return false;
@@ -849,9 +827,7 @@ public bool  PerformTask_After_Context( string sControlID , string sEventName , 
 	}
 	catch(Exception ex)
 	{
-		 String[] Argument=new string[7];
- 		 Argument[0]  =  "cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")";                   
- 		 FillMessageObject(Argument [0] ,"ILBO0009" , ex.Message);
+ 		 FillMessageObject("cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")" ,"ILBO0009" , ex.Message);
 		 return false;
 	}
 }
@@ -871,9 +847,7 @@ public bool  PerformTask_Before_ExecuteService( string sControlID , string sEven
 	}
 	catch(Exception ex)
 	{
-		 String[] Argument=new string[7];
- 		 Argument[0]  =  "cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")";                   
- 		 FillMessageObject(Argument [0] ,"ILBO0009" , ex.Message);
+ 		 FillMessageObject("cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")" ,"ILBO0009" , ex.Message);
 		 return false;
 	}
 }
@@ -893,9 +867,7 @@ public bool  PerformTask_After_ExecuteService( string sControlID , string sEvent
 	}
 	catch(Exception ex)
 	{
-		 String[] Argument=new string[7];
- 		 Argument[0]  =  "cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")";                   
- 		 FillMessageObject(Argument [0] ,"ILBO0009" , ex.Message);
+ 		 FillMessageObject("cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")" ,"ILBO0009" , ex.Message);
 		 return false;
 	}
 }
@@ -915,9 +887,7 @@ public bool  PerformTask_End( string sControlID , string sEventName , string sEv
 	}
 	catch(Exception ex)
 	{
-		 String[] Argument=new string[7];
- 		 Argument[0]  =  "cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")";                   
- 		 FillMessageObject(Argument [0] ,"ILBO0009" , ex.Message);
+ 		 FillMessageObject("cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")" ,"ILBO0009" , ex.Message);
 		 return false;
 	}
 }
@@ -936,9 +906,7 @@ public bool  PerformTask_ErrHdlr( string sControlID , string sEventName , string
 	}
 	catch(Exception exxx)
 	{
-		 String[] Argument=new string[7];
- 		 Argument[0]  =  "cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")";                   
- 		 FillMessageObject(Argument [0] ,"ILBO0009" , exxx.Message);
+ 		 FillMessageObject("cwovwcwosubwoinq : " + "PerformTask(" + "sControlID = \"" + sControlID + "\",  " +  "sEventName = \"" + sEventName + "\", " + "sEventDetails = \"" + sEventDetails + "\")" ,"ILBO0009" , exxx.Message);
 		 return false;
 	}
 }
@@ -953,9 +921,7 @@ public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenIn
 
 	}catch(Exception ex)
 	{
-		string[] sArgument = new string[5];
-		sArgument[0] = "cwovwcwosubwoinq : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0],"ILBO0010",ex.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",ex.Message);
 		throw new Exception(ex.Message, ex);
 	}
 }
@@ -969,9 +935,7 @@ public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref 
 		
 	}catch(Exception ex)
 	{
-		string[] sArgument = new string[5];
-		sArgument[0] = "cwovwcwosubwoinq : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0],"ILBO0010",ex.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",ex.Message);
 		throw new Exception(ex.Message, ex);
 	}
 }
@@ -986,9 +950,7 @@ public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo
 		
 	}catch(Exception ex)
 	{
-		string[] sArgument = new string[5];
-		sArgument[0] = "cwovwcwosubwoinq : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0],"ILBO0010",ex.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",ex.Message);
 		throw new Exception(ex.Message, ex);
 	}
 }
@@ -1004,9 +966,7 @@ public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreen
 		
 	}catch(Exception exxx)
 	{
-		string[] sArgument = new string[5];
-		sArgument[0] = "cwovwcwosubwoinq : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0],"ILBO0010",exxx.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "UpdateScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exxx.Message);
 		throw new Exception(exxx.Message, exxx);
 	}
 }
@@ -1293,9 +1253,7 @@ public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo,
 	}
 	catch(Exception ex)
 	{
-		string[] sArgument = new string[5];
-		sArgument[0] = "cwovwcwosubwoinq : " + "GetScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0], "ILBO0016", ex.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "GetScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 		throw new Exception(ex.Message, ex);
 	}
 }
@@ -1310,9 +1268,7 @@ public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, r
 	}
 	catch(Exception ex)
 	{
-		string[] sArgument = new string[5];
-		sArgument[0] = "cwovwcwosubwoinq : " + "GetScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0], "ILBO0016", ex.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "GetScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 		throw new Exception(ex.Message, ex);
 	}
 }
@@ -1327,9 +1283,7 @@ public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInf
 	}
 	catch(Exception exxx)
 	{
-		string[] sArgument = new string[5];
-		sArgument[0] = "cwovwcwosubwoinq : " + "GetScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-		FillMessageObject(sArgument[0], "ILBO0016", exxx.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "GetScreenData(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exxx.Message);
 		throw new Exception(exxx.Message, exxx);
 	}
 }
@@ -1344,10 +1298,7 @@ public void GetTaskData_Start(ref string sTabName ,ref string sTaskName, ref Xml
 	}
 	catch(Exception ex)
 	{
-		string[] sArgument = new string[7];
-		sArgument[0] = "cwovwcwosubwoinq : " + "GetTaskData(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", "; 
-		sArgument[1]= " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-		FillMessageObject(sArgument[0] + sArgument[1], "ILBO0017", ex.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "GetTaskData(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", " + " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 		throw new Exception(ex.Message, ex);
 	}	
 }
@@ -1362,10 +1313,7 @@ public void GetTaskData_End(ref string sTabName ,ref string sTaskName, ref XmlNo
 	}
 	catch(Exception ex)
 	{
-		string[] sArgument = new string[7];
-		sArgument[0] = "cwovwcwosubwoinq : " + "GetTaskData(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", "; 
-		sArgument[1]= " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-		FillMessageObject(sArgument[0] + sArgument[1], "ILBO0017", ex.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "GetTaskData(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", " + " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 		throw new Exception(ex.Message, ex);
 	}	
 }
@@ -1380,10 +1328,7 @@ public void GetTaskData_ErrHdlr(ref string sTabName ,ref string sTaskName, ref X
 	}
 	catch(Exception exxx)
 	{
-		string[] sArgument = new string[7];
-		sArgument[0] = "cwovwcwosubwoinq : " + "GetTaskData(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", "; 
-		sArgument[1]= " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-		FillMessageObject(sArgument[0] + sArgument[1], "ILBO0017", exxx.Message);
+		FillMessageObject("cwovwcwosubwoinq : " + "GetTaskData(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", " + " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exxx.Message);
 		throw new Exception(exxx.Message, exxx);
 	}	
 }
